@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+
+namespace Violet.API.Entity.Admin.LearningPath
+{
+    /// <summary>
+    /// One step of a learning path. Its fields match ClsMasterLearningPathStepDetails, so a change
+    /// to one usually means the same change to the other.
+    /// </summary>
+    public class ClsLearningPathStepDetails
+    {
+        public long ref_Step_Id { get; set; }
+        public int stepNo { get; set; }
+
+        /// <summary>
+        /// String, while stepNo is an int.
+        /// </summary>
+        public string totalStep { get; set; }
+
+        public string step { get; set; }
+
+        public string condition { get; set; }
+
+        public long topicID { get; set; }
+
+        public long objectID { get; set; }
+
+        public long trainigSessionID { get; set; }
+
+        public string stepObjectCode { get; set; }
+
+        public string stepObjectVersionCode { get; set; }
+
+        public string stepWorkflowVersionCode { get; set; }
+
+        public bool skip_If_Expire { get; set; }
+
+        public bool skip_If_Locked { get; set; }
+
+        public bool addSkipStepPercentage { get; set; }
+
+        /// <summary>
+        /// Nullable, so null means no fixed visible date is set.
+        /// </summary>
+        public DateTime? stepVisibleDate { get; set; }
+
+        /// <summary>
+        /// Nullable, so null and 0 are different values.
+        /// </summary>
+        public int? stepVisibleAfterDays { get; set; }
+
+        public string stepVisibleCondition { get; set; }
+
+        public string stepNotStartedImage { get; set; }
+
+        public string stepInProgressImage { get; set; }
+
+        public string stepCompletedImage { get; set; }
+
+        public bool isLinear { get; set; }
+
+        public bool isActive { get; set; }
+
+        public bool isTemporaryLock { get; set; }
+
+        public bool isMandatory { get; set; }
+
+        public bool aboveAllCompleted { get; set; }
+
+        public bool trainerStatusConsider { get; set; }
+
+        public string visibleTo { get; set; }
+
+        public string actionBy { get; set; }
+
+        /// <summary>
+        /// Null unless set.
+        /// </summary>
+        public List<ClsLearningPathAssessment> assessment { get; set; }
+    }
+}
