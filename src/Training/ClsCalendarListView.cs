@@ -81,4 +81,27 @@ namespace Violet.API.Entity.Training
         public List<ClsAssessAgendaList> UserAssess { get; set; }
         public List<ClsLibraryAgendaList> UserLibrary { get; set; }
     }
+
+    /// <summary>
+    /// The training request sent in ClsRequest; it carries the same fields as the admin one.
+    /// </summary>
+    public class ClsTrainingRequest : Admin.User.AdminClsTrainingRequest
+    {
+    }
+
+    public class ClsTrainingCalendar
+    {
+    }
+
+    public class ClsElearnCalendar
+    {
+    }
+
+    public class ClsAssessCalendar
+    {
+    }
+
+    public class ClsLibraryCalendar
+    {
+    }
 }

@@ -1654,4 +1654,11 @@ namespace Violet.API.Entity.Training
         /// </summary>
         public string Action { get; set; }
     }
+
+    /// <summary>
+    /// Participant Agenda Document
+    /// </summary>
+    public class ClsDocument
+    {
+    }
 }

@@ -1,7 +1,5 @@
 using Violet.API.Entity.Admin.Shared;
 using Violet.API.Entity.Common;
-using Violet.API.Entity.Enrollment;
-using Violet.API.Entity.Learner.Assessment;
 using System;
 using System.Collections.Generic;
 

@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Violet.API.Entity.Admin.Assessment;
-using Violet.API.Entity.Admin.Learning;
-using Violet.API.Entity.Admin.Observation;
 using Violet.API.Entity.Admin.Shared;
-using Violet.API.Entity.Admin.Survey;
-using Violet.API.Entity.Utility.Logger;
 
 namespace Violet.API.Entity.Admin.Asset
 {

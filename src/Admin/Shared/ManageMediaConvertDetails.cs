@@ -50,4 +50,11 @@ namespace Violet.API.Entity.Admin.Shared
         [JsonProperty]
         public List<ClsMediaConvertDetailsRequest> objMediaConvertDetailsList { get; set; } = null;
     }
+
+    /// <summary>
+    /// One Media convert details entry in the list response
+    /// </summary>
+    public class ClsMediaConvertDetailsRequest
+    {
+    }
 }

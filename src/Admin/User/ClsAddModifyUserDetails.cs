@@ -1,11 +1,6 @@
 using Microsoft.AspNetCore.Http;
-using Violet.API.Entity.Admin.AppTheme;
-using Violet.API.Entity.Admin.Module;
-using Violet.API.Entity.Admin.Quiz;
-using Violet.API.Entity.Admin.Survey;
 using Violet.API.Entity.Admin.Feedback;
 using Newtonsoft.Json;
-using Violet.API.Entity.Admin.MasterData;
 
 namespace Violet.API.Entity.Admin.User
 {

@@ -1,5 +1,4 @@
 using System.Data;
-using Violet.API.Entity.CourseEngine;
 
 namespace Violet.API.Entity.Admin.VAuthor
 {

@@ -232,4 +232,7 @@ namespace Violet.API.Model.Communication
         public string Subject { get; set; }
         public string Body { get; set; }
     }
+    public class ClsCUserDetails
+    {
+    }
 }
