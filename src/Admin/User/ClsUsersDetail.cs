@@ -127,11 +127,7 @@ namespace Violet.API.Entity.Admin.User
         public string? Branch { get; set; }
         public string? Created_By { get; set; }
         public DateTime Created_DateTime { get; set; }
-        /// <summary>
-        /// Typed as DateTime although the name suggests a user; an unset value becomes
-        /// DateTime.MinValue, not null.
-        /// </summary>
-        public DateTime Last_Updated_By { get; set; }
+        public string? Last_Updated_By { get; set; }
         public DateTime Last_Updated_DateTime { get; set; }
         public string? Active_Flag { get; set; }
     }
