@@ -7,8 +7,7 @@ namespace Violet.API.Entity.AIChatBot
     public class VGenAIResponseInfo
     {
         /// <summary>
-        /// Holds the ReturnStatus values below; the comment here leaves out ReturnStatus.Fail,
-        /// which is 0.
+        /// Holds one of the ReturnStatus values below.
         /// </summary>
         public int Status { get; set; } // 1 - Sucess 2 - Error
         public string Message { get; set; }

@@ -175,8 +175,8 @@ namespace Violet.API.Entity.AIChatBot
             if (string.IsNullOrWhiteSpace(MessageData))
                 throw new ArgumentException("MessageData is required.");
 
-            // Every parse or decrypt failure, including the ArgumentException case excluded, is
-            // wrapped in one exception with the cause attached as the inner exception.
+            // Every parse or decrypt failure is wrapped in one exception with the cause attached
+            // as the inner exception.
             try
             {
                 // Parse as JSON first to detect encryption format
