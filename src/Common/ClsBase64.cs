@@ -10,10 +10,8 @@ namespace Violet.API.Entity.Common
     {
         public static string Encode(string stringToEncode)
         {
-            string encodedString = string.Empty;
             // A null input throws here; unlike Decode there is no null or empty check.
-            encodedString = Convert.ToBase64String(Encoding.UTF8.GetBytes(stringToEncode));
-            return encodedString;
+            return Convert.ToBase64String(Encoding.UTF8.GetBytes(stringToEncode));
         }
         public static string Decode(string stringToDecode)
         {

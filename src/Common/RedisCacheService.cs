@@ -4,7 +4,6 @@ using StackExchange.Redis;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Text.Json;
 
 namespace Violet.API.Entity.Common
 {
@@ -26,7 +25,7 @@ namespace Violet.API.Entity.Common
             _prefix = configuration["prefix"] ?? "";
         }
 
-        // ✅ Store any object type in Redis with expiration
+        // Store any object type in Redis with expiration
         public void SetCache<T>(string key, T value, TimeSpan expiration)
         {
             // A null value writes nothing, so an older cached entry under the key stays as it was.
@@ -37,7 +36,7 @@ namespace Violet.API.Entity.Common
             _cache.StringSet(_prefix + key, jsonValue, expiration);
         }
 
-        // ✅ Retrieve any object type from Redis
+        // Retrieve any object type from Redis
         public T GetCache<T>(string key)
         {
             if (string.IsNullOrEmpty(key))
@@ -55,7 +54,7 @@ namespace Violet.API.Entity.Common
             return JsonConvert.DeserializeObject<T>(value);
         }
 
-        // ✅ Store a dictionary as a Redis HASH with expiration
+        // Store a dictionary as a Redis HASH with expiration
         public void SetHash(string key, Dictionary<string, string> values, TimeSpan expiration)
         {
             // An empty dictionary yields no entries; Redis rejects HSET with no fields, so empty
@@ -67,14 +66,14 @@ namespace Violet.API.Entity.Common
             _cache.KeyExpire(_prefix + key, expiration);
         }
 
-        // ✅ Retrieve a dictionary from Redis HASH
+        // Retrieve a dictionary from Redis HASH
         public Dictionary<string, string> GetHash(string key)
         {
             // A missing or expired key gives an empty dictionary, not null.
             return _cache.HashGetAll(_prefix + key)
                 .ToDictionary(x => x.Name.ToString(), x => x.Value.ToString());
         }
-        // ✅ Store a string value in Redis with expiration
+        // Store a string value in Redis with expiration
         public void SetCache(string key, string value, TimeSpan expiration)
         {
             // Unlike the generic overload, an empty key is ignored here, while a null value still
@@ -85,7 +84,7 @@ namespace Violet.API.Entity.Common
             _cache.StringSet(_prefix + key, value, expiration);
         }
 
-        // ✅ Retrieve a string value from Redis
+        // Retrieve a string value from Redis
         public string GetCache(string key)
         {
             if (string.IsNullOrEmpty(key))
@@ -96,7 +95,7 @@ namespace Violet.API.Entity.Common
             return _cache.StringGet(_prefix + key);
         }
 
-        // ✅ Remove a key from Redis
+        // Remove a key from Redis
         public void RemoveCache(string key)
         {
             if (string.IsNullOrEmpty(key))
