@@ -2,12 +2,12 @@ using System;
 
 namespace Violet.API.Entity.Admin.Communication
 {
+    /// <summary>
+    /// Bad-recipient rule per domain and mode; RecipientContains holds a match string, and
+    /// Action and Status are free text.
+    /// </summary>
     public class ClsInvalidRecipients
     {
-        /// <summary>
-        /// Bad-recipient rule per domain and mode; RecipientContains holds a match string, and
-        /// Action and Status are free text.
-        /// </summary>
         public long DomainID { get; set; }
         public long RecipientID { get; set; }
         public Guid ModeCode { get; set; }
