@@ -13,14 +13,10 @@ namespace Violet.API.Entity.Admin.Feedback
         /// Nullable so that the same type can serve partial requests.
         /// </summary>
         public Int64? domainID { get; set; }
+        public Int64? feedbackTypeID { get; set; }
         /// <summary>
         /// In response, returns ID of feedback template i.e. feedbackID.
         /// For Save, if feedbackID is passed then feedback template is updated otherwise new template is added.
-        /// </summary>
-        public Int64? feedbackTypeID { get; set; }
-        /// <summary>
-        /// Identifier of the template itself. The save behaviour described above feedbackTypeID
-        /// actually depends on this id.
         /// </summary>
         public Int64? feedbackID { get; set; }
         /// <summary>
