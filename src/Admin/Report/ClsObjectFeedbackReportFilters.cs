@@ -1,10 +1,10 @@
 namespace Violet.API.Entity.Admin.Report
 {
+    /// <summary>
+    /// Feedback report filters covering courses, learning paths, batches, trainer and venue.
+    /// </summary>
     public class ClsObjectFeedbackReportFilters : ClsCommonReportFilters
     {
-        /// <summary>
-        /// Feedback report filters covering courses, learning paths, batches, trainer and venue.
-        /// </summary>
         public string FeedbackType { get; set; }
         public string RefCourseIDs { get; set; }
         public string LearningPathIDs { get; set; }

@@ -413,7 +413,6 @@ namespace Violet.API.Entity.Admin.Report
     #region User Data Dump Filter
     public class UserDumpDataFilters : ClsCommonReportFilters
     {
-        private string reportName;
     }
     #endregion User Data Dump Filter
 

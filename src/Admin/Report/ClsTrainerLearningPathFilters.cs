@@ -1,10 +1,10 @@
 namespace Violet.API.Entity.Admin.Report
 {
+    /// <summary>
+    /// Trainer learning path filters. Trainer and assigner are single string values, not lists.
+    /// </summary>
     public class ClsTrainerLearningPathFilters : ClsCommonReportFilters
     {
-        /// <summary>
-        /// Trainer learning path filters. Trainer and assigner are single string values, not lists.
-        /// </summary>
         public string AssignmentIDs  {get;set;}
         public string LearningPathIDs { get; set; }
         public string AssignmentStartDate { get; set; }
