@@ -1,23 +1,40 @@
-using System.Collections.Generic;
-using Violet.API.Entity.Admin.VForm;
+using Violet.API.Entity;
 
 namespace Violet.API.Entity.Admin.VForm
 {
     /// <summary>
-    /// Carries one status or a list, so single and bulk updates share a type.
+    /// Status row for a form module, with an optional translated name for one language; Module_Code
+    /// and Module_Name tie it to a module.
     /// </summary>
-    public class FormStatusRequest : RequestInfo
+    public class FormStatus
     {
-        public FormStatus objFormStatus { get; set; }
-        public List<FormStatus> lstFormStatus { get; set; }
-    }
-
-    /// <summary>
-    /// Returns one status or the full list in the shared envelope.
-    /// </summary>
-    public class FormStatusResponse : ResponseInfo
-    {
-        public FormStatus objFormStatus { get; set; }
-        public List<FormStatus> lstFormStatus { get; set; }
+		public long Ref_Status_ID { get; set; }
+		/// <summary>
+		/// KeyMasterID (long) and KeyMasterId (int) are separate properties, since C# names are
+		/// case-sensitive. Either one can be set without the other, so callers must pick the one
+		/// the service fills.
+		/// </summary>
+		public long KeyMasterID { get; set; }
+		public Guid? Status_Code { get; set; }
+		public string? Name { get; set; }
+		public string Identifier { get; set; }
+		public string Description { get; set; }
+		public string Color { get; set; }
+		public int? Sequence { get; set; }
+		public string? Status_Message { get; set; }
+		public string? Status_KeyName { get; set; }
+		public int KeyMasterId { get; set; }
+		public string? TranslationValue { get; set; }
+		public long? LanguageID { get; set; }
+		public long? CreatedBy { get; set; }
+		public DateTime? Created_DateTime { get; set; }
+		public long? ModifiedBy { get; set; }
+		public DateTime? Modified_DateTime { get; set; }
+		public bool? IsActive { get; set; }
+		public bool? IsDeleted { get; set; }
+		public long? Ref_Domain_ID { get; set; }
+		public Guid? Module_Code { get; set; }
+		public bool? IsDefaultStatus { get; set; }
+		public string? Module_Name { get; set; }
     }
 }
