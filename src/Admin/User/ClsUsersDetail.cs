@@ -80,7 +80,7 @@ namespace Violet.API.Entity.Admin.User
         public string? TrainingName { get; set; }
         public string? FilePath { get; set; }
         /// <summary>
-        /// The name is spelled this way on purpose of matching the payload; renaming it changes the
+        /// The name is spelled this way to match the payload; renaming it changes the
         /// serialized field name.
         /// </summary>
         public string? Crated_DateTime { get; set; }
