@@ -59,7 +59,7 @@ namespace Violet.API.Entity.Admin.Training
         /// </summary>
         public string? deletedTiming_IDs { get; set; }
         /// <summary>
-        /// Whole hours before and after the session; the shown code sets no range, and zero is
+        /// Whole hours before and after the session; nothing here sets a range, and zero is
         /// allowed by the type.
         /// </summary>
         public int attendanceBeforeHours { get; set; }
