@@ -234,7 +234,7 @@ namespace Violet.API.Entity.Assessment
         public int? videoCaptureInterval { get; set; }
         public string MarkingType { get; set; }
         /// <summary>
-        /// Deduction is nullable and goes with MarkingType; the shown code sets no rule on how it
+        /// Deduction is nullable and goes with MarkingType; nothing here sets a rule on how it
         /// is applied.
         /// </summary>
         public decimal? Deduction { get; set; }
