@@ -110,8 +110,8 @@ namespace Violet.API.Entity.Assignment
         public string InstructionMessage { get; set; }
         public string AcknowledgeMessage { get; set; }
         /// <summary>
-        /// CurrentAttempt, TotalAttempts and Assign_Attempts are separate counts; the shown code
-        /// sets no rule between them.
+        /// CurrentAttempt, TotalAttempts and Assign_Attempts are separate counts; nothing here
+        /// sets a rule between them.
         /// </summary>
         public int? CurrentAttempt { get; set; }
         public int? TotalAttempts { get; set; }
