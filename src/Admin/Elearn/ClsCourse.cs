@@ -119,7 +119,7 @@ namespace Violet.API.Entity.Admin.Elearn
         public int? assignedUserCount { get; set; }
         public bool? isPackageUpdate { get; set; }
         /// <summary>
-        /// Nullable flag. Its effect is not shown in this file.
+        /// Nullable flag; its effect is set where it is read.
         /// </summary>
         public bool? isModifyReset { get; set; }
         public bool? isLaunchInNewWindow { get; set; }

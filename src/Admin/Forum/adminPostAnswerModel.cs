@@ -73,11 +73,11 @@ namespace Violet.API.Entity.Admin.Forum
         /// </summary>
         public string Type { get; set; }
         /// <summary>
-        /// Flag holding UI state. The server does not interpret it in this file.
+        /// Flag holding UI state. The server does not interpret it.
         /// </summary>
         public bool IsClicked { get; set; }
         /// <summary>
-        /// Flag holding UI state. The server does not interpret it in this file.
+        /// Flag holding UI state. The server does not interpret it.
         /// </summary>
         public bool IsExpandable { get; set; }
 
