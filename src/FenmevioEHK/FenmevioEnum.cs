@@ -1,11 +1,11 @@
 namespace Violet.API.Entity.FenmevioEHK
 {
+    /// <summary>
+    /// Project keys are compared as exact strings, so changing a value breaks any caller or
+    /// stored setting that uses it.
+    /// </summary>
     public class FenmevioProjects
     {
-        /// <summary>
-        /// Project keys are compared as exact strings, so changing a value breaks any caller or
-        /// stored setting that uses it.
-        /// </summary>
         public const string CMS = "CMS";
         public const string PH = "PH";
         public const string EHK = "EHK";
